@@ -1,0 +1,9 @@
+namespace QuaviNia.XTime.Tool.Samples;
+
+/// <summary>
+/// Single int value.
+/// </summary>
+public class SampleDto
+{
+    public int Value { get; set; }
+}

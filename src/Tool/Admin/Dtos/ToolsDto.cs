@@ -1,0 +1,79 @@
+using Volo.Abp.Application.Dtos;
+using QuaviNia.XTime.Enum;
+using QuaviNia.XTime.Tool.Enum;
+using QuaviNia.XTime.Tool.Tool.Dtos;
+
+namespace QuaviNia.XTime.Tool.Tool.Admin.Dtos
+{
+    /// <summary>
+    /// Admin detail view. Unlike the public one, it adds Sort and Status.
+    /// </summary>
+    [Serializable]
+    public class ToolsDto : EntityDto<Guid>
+    {
+        /// <summary>
+        /// 工具名称
+        /// </summary>
+        public string Title { get; set; }
+
+        /// <summary>
+        /// 副标题
+        /// </summary>
+        public string SubTitle { get; set; }
+
+        /// <summary>
+        /// 工具类型
+        /// </summary>
+        public ToolType Type { get; set; }
+
+        /// <summary>
+        /// 工具代码
+        /// </summary>
+        public string Code { get; set; }
+
+        /// <summary>
+        /// 工具图标
+        /// </summary>
+        public string ICO { get; set; }
+
+        /// <summary>
+        /// 工具缩略图
+        /// </summary>
+        public string Thumb { get; set; }
+
+        /// <summary>
+        /// 工具配图
+        /// </summary>
+        public string Image { get; set; }
+
+        /// <summary>
+        /// 排序顺序
+        /// </summary>
+        public int Sort { get; set; } = 0;
+
+        /// <summary>
+        /// 工具简介
+        /// </summary>
+        public string Synopsis { get; set; }
+
+        /// <summary>
+        /// 工具状态
+        /// </summary>
+        public Status Status { get; set; }
+
+        /// <summary>
+        /// 工具详细介绍
+        /// </summary>
+        public string Description { get; set; }
+
+        /// <summary>
+        /// 配置信息
+        /// </summary>
+        public object Config { get; set; }
+
+        /// <summary>
+        /// 参考数据
+        /// </summary>
+        public object ReferenceData { get; set; }
+    }
+}

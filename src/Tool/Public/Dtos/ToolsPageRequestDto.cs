@@ -1,7 +1,6 @@
 using Volo.Abp.Application.Dtos;
 using QuaviNia.XTime.Enum;
 using QuaviNia.XTime.Tool.Enum;
-using QuaviNia.XTime.Extensions;
 using System.ComponentModel.DataAnnotations;
 
 namespace QuaviNia.XTime.Tool.Tool.Public.Dtos

@@ -1,0 +1,8 @@
+namespace QuaviNia.XTime;
+
+/// <summary>
+/// Base of the paged requests.
+/// </summary>
+public class PagingBase
+{
+}

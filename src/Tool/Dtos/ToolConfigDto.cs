@@ -43,12 +43,11 @@ namespace QuaviNia.XTime.Tool.Tool.Dtos
     }
 
     /// <summary>
-    /// Items is private, so serializers that bind public properties neither read nor write it, and
-    /// a form group travels as an empty object.
+    /// One form group and its input fields.
     /// </summary>
     public class ToolConfigDtoMoldFormGroup
     {
-        private List<ToolConfigDtoMoldFormItem> Items { get; set; }
+        public List<ToolConfigDtoMoldFormItem> Items { get; set; }
     }
 
     /// <summary>

@@ -12,7 +12,7 @@ namespace QuaviNia.XTime.Tool.Tool.Admin.Dtos
     public class ToolsPageRequestDto : PagingBase
     {
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ChannelId { get; set; }
+        public Guid? ChannelId { get; set; }
         public Status? Status { get; set; }
         public string Keyword { get; set; } = string.Empty;
     }

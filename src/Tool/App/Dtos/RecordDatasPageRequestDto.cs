@@ -13,7 +13,7 @@ namespace QuaviNia.XTime.Tool.Tool.App.Dtos
         public DateOnly? EndDate { get; set; }
 
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ToolId { get; set; }
+        public Guid? ToolId { get; set; }
         /// <summary>
         /// A non-nullable int, so it is 0 when omitted.
         /// </summary>

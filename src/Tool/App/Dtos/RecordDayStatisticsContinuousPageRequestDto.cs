@@ -13,7 +13,7 @@ namespace QuaviNia.XTime.Tool.Tool.App.Dtos
         public DateOnly EndDate { get; set; }
 
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ToolId { get; set; }
+        public Guid? ToolId { get; set; }
         /// <summary>
         /// Nullable, unlike the other statistics requests, so a null leaves the model unrestricted.
         /// </summary>

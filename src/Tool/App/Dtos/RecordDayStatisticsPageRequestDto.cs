@@ -13,7 +13,7 @@ namespace QuaviNia.XTime.Tool.Tool.App.Dtos
         public DateOnly StartDate { get; set; }
         public DateOnly EndDate { get; set; }
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ToolId { get; set; }
+        public Guid? ToolId { get; set; }
         public int ModelId { get; set; }
     }
 }

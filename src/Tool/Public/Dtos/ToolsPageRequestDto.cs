@@ -15,7 +15,7 @@ namespace QuaviNia.XTime.Tool.Tool.Public.Dtos
         /// {0} in the message is replaced by the member's display name.
         /// </summary>
         [Required(ErrorMessage = "{0}不能为空。")]
-        public Guid ChannelId { get; set; }
+        public Guid? ChannelId { get; set; }
         /// <summary>
         /// Defaults to empty when the client leaves it out.
         /// </summary>

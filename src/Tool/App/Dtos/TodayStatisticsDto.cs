@@ -23,7 +23,7 @@ namespace QuaviNia.XTime.Tool.Tool.App.Dtos
                 else
                 {
                     // Decimal division: Total 10 over Count 4 gives 2.5.
-                    return this.Total / (decimal)this.Count;
+                    return this.Total / this.Count;
                 }
             }
         }

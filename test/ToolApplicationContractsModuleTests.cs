@@ -14,7 +14,7 @@ using Xunit;
 namespace QuaviNia.XTime.Tool;
 
 /// <summary>
-/// Starts the module as an ABP application does and reads what it defines (jobs 1 to 3).
+/// Starts the module as an ABP application does and reads what it defines.
 /// </summary>
 public class ToolApplicationContractsModuleTests
 {

@@ -7,7 +7,7 @@ using Xunit;
 namespace QuaviNia.XTime.Tool.Tool.Admin;
 
 /// <summary>
-/// The admin create request as a client sends it: validated (job 4) and bound from JSON (job 5).
+/// The admin create request as a client sends it: validated and bound from JSON.
 /// </summary>
 public class ToolsCreateRequestDtoTests
 {

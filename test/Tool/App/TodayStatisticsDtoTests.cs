@@ -4,7 +4,7 @@ using Xunit;
 namespace QuaviNia.XTime.Tool.Tool.App;
 
 /// <summary>
-/// Today's average is derived from the total and the count (job 6).
+/// Today's average is derived from the total and the count.
 /// </summary>
 public class TodayStatisticsDtoTests
 {
